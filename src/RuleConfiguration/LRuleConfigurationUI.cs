@@ -33,6 +33,14 @@ namespace Calbelia.Pen.RuleConfiguration
         private IoCustomDataGrid m_rulesDataGrid;
         private IContainer components;
 
+        public LRuleConfigurationUI()
+        {
+            InitializeComponent();
+            m_rulesDataSet = LRuleManager.LoadDataSet();
+            m_ruleTable = m_rulesDataSet.Tables["Rule"];
+            InitDataGrid();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
@@ -735,6 +743,26 @@ namespace Calbelia.Pen.RuleConfiguration
             if (CAE != null)
             {
                 CAE.SubscribeToApplyEvent(this.OnApply);
+            }
+        }
+
+        private void OnRulesDataGridMouseDown(object sender, MouseEventArgs e)
+        {
+            m_ruleTableHitPoint = new Point(e.X, e.Y);
+        }
+
+        private void OnRulesDataGridMouseMove(object sender, MouseEventArgs e)
+        {
+            int order = m_rulesDataGrid.CurrentRowIndex;
+            int newOrder = m_rulesDataGrid.HitTest(e.X, e.Y).Row;
+            if (e.Button == MouseButtons.Left && order >= 0 && newOrder >= 0 && newOrder != order)
+            {
+                LRule rule = GetRule(order);
+                RemoveRule(order);
+                InsertRule(newOrder, rule);
+                m_rulesDataGrid.CurrentRowIndex = newOrder;
+                m_rulesDataGrid.Select(newOrder);
+                m_bRuleOrderChange = true;
             }
         }
 

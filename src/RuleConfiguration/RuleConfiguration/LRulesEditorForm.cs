@@ -76,13 +76,13 @@ namespace Calbelia.Pen.RuleConfiguration
             // Activity
             //
             ArrayList activityData = new ArrayList();
-            activityData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Activity(RuleConst.ActivityEnum.eInsertPana));
-            activityData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Activity(RuleConst.ActivityEnum.eInsertPens));
-            activityData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Activity(RuleConst.ActivityEnum.eInsertHash));
-            activityData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Activity(RuleConst.ActivityEnum.eInsertRect));
-            activityData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Activity(RuleConst.ActivityEnum.eInsertCircle));
-            activityData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Activity(RuleConst.ActivityEnum.eInsertEraser));
-            activityData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Activity(RuleConst.ActivityEnum.eInsertAll));
+            activityData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Activity(RuleConst.ActivityEnum.ActivityEmail));
+            activityData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Activity(RuleConst.ActivityEnum.ActivityNote));
+            activityData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Activity(RuleConst.ActivityEnum.ActivityTodo));
+            activityData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Activity(RuleConst.ActivityEnum.ActivityCalendar));
+            activityData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Activity(RuleConst.ActivityEnum.ActivityLifeImg));
+            activityData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Activity(RuleConst.ActivityEnum.ActivityCustom));
+            activityData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Activity(RuleConst.ActivityEnum.ActivityAny));
 
             Calbelia.Pen.RuleConfiguration.Helper.Activity[] tActivity = new Calbelia.Pen.RuleConfiguration.Helper.Activity[activityData.Count];
             activityData.CopyTo(0, tActivity, 0, tActivity.Length);
@@ -91,12 +91,12 @@ namespace Calbelia.Pen.RuleConfiguration
 			// Matching
             //
             ArrayList matchingData = new ArrayList();
-            matchingData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Matching(RuleConst.MatchingEnum.eStartWith));
-            matchingData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Matching(RuleConst.MatchingEnum.eEndWith));
-            matchingData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Matching(RuleConst.MatchingEnum.eContain));
-            matchingData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Matching(RuleConst.MatchingEnum.eAdvancedMatch));
-            matchingData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Matching(RuleConst.MatchingEnum.eExact));
-            matchingData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Matching(RuleConst.MatchingEnum.eAnything));
+            matchingData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Matching(RuleConst.MatchingEnum.MatchingBeginWith));
+            matchingData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Matching(RuleConst.MatchingEnum.MatchingEndWith));
+            matchingData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Matching(RuleConst.MatchingEnum.MatchingContains));
+            matchingData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Matching(RuleConst.MatchingEnum.MatchingDoNotContain));
+            matchingData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Matching(RuleConst.MatchingEnum.MatchingIsExactly));
+            matchingData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Matching(RuleConst.MatchingEnum.MatchingIsEmpty));
 
             Calbelia.Pen.RuleConfiguration.Helper.Matching[] tMatching = new Calbelia.Pen.RuleConfiguration.Helper.Matching[matchingData.Count];
             matchingData.CopyTo(0, tMatching, 0, tMatching.Length);
@@ -107,45 +107,45 @@ namespace Calbelia.Pen.RuleConfiguration
             //
             ArrayList actionData = new ArrayList();
 
-            RuleConst.ActionEnum tool  = RuleConst.ActionEnum.eNone;
-            RuleConst.ActionEnum notes = RuleConst.ActionEnum.eNone;
+            RuleConst.ActionEnum tool  = RuleConst.ActionEnum.ActionDefault;
+            RuleConst.ActionEnum notes = RuleConst.ActionEnum.ActionDefault;
 			foreach (LAction a in m_Rule.Actions)
 			{
                 switch (a.ActionType)
                 {
-                    case RuleConst.ActionEnum.eOpenCalendar:
-                    case RuleConst.ActionEnum.eOpenEmail:
-                    case RuleConst.ActionEnum.eOpenNote:
-                    case RuleConst.ActionEnum.eOpenPostIt:
-                    case RuleConst.ActionEnum.eOpenToDo:
+                    case RuleConst.ActionEnum.ActionAddCalendarEntry:
+                    case RuleConst.ActionEnum.ActionSendAsMail:
+                    case RuleConst.ActionEnum.ActionExportAsWordDocument:
+                    case RuleConst.ActionEnum.ActionCreatePostIt:
+                    case RuleConst.ActionEnum.ActionAddTask:
                         tool = a.ActionType;
 						break;
 					
-                    case RuleConst.ActionEnum.eExportNote:
+                    case RuleConst.ActionEnum.ActionExportAsWord:
                         notes = a.ActionType;
 						break;
 				}
 			}
 
-            if (LRuleManager.IsEmailAvailable == true || tool == RuleConst.ActionEnum.eOpenEmail)
+            if (LRuleManager.IsEmailAvailable == true || tool == RuleConst.ActionEnum.ActionSendAsMail)
             {
-                actionData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Action(RuleConst.ActionEnum.eOpenEmail));
+                actionData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Action(RuleConst.ActionEnum.ActionSendAsMail));
             }
-            if (LRuleManager.IsWordAvailable == true || tool == RuleConst.ActionEnum.eOpenNote)
+            if (LRuleManager.IsWordAvailable == true || tool == RuleConst.ActionEnum.ActionExportAsWordDocument)
             {
-                actionData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Action(RuleConst.ActionEnum.eOpenNote));
+                actionData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Action(RuleConst.ActionEnum.ActionExportAsWordDocument));
             }
-            if (LRuleManager.IsPostItAvailable == true || tool == RuleConst.ActionEnum.eOpenPostIt)
+            if (LRuleManager.IsPostItAvailable == true || tool == RuleConst.ActionEnum.ActionCreatePostIt)
             {
-                actionData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Action(RuleConst.ActionEnum.eOpenPostIt));
+                actionData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Action(RuleConst.ActionEnum.ActionCreatePostIt));
             }
-            if (LRuleManager.IsToDoAvailable == true || tool == RuleConst.ActionEnum.eOpenToDo)
+            if (LRuleManager.IsToDoAvailable == true || tool == RuleConst.ActionEnum.ActionAddTask)
             {
-                actionData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Action(RuleConst.ActionEnum.eOpenToDo));
+                actionData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Action(RuleConst.ActionEnum.ActionAddTask));
             }
-            if (LRuleManager.IsCalendarAvailable == true || tool == RuleConst.ActionEnum.eOpenCalendar)
+            if (LRuleManager.IsCalendarAvailable == true || tool == RuleConst.ActionEnum.ActionAddCalendarEntry)
             {
-                actionData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Action(RuleConst.ActionEnum.eOpenCalendar));
+                actionData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Action(RuleConst.ActionEnum.ActionAddCalendarEntry));
             }
 
             Calbelia.Pen.RuleConfiguration.Helper.Action[] tOpenAs = new Calbelia.Pen.RuleConfiguration.Helper.Action[actionData.Count];
@@ -155,13 +155,13 @@ namespace Calbelia.Pen.RuleConfiguration
             // - SaveContentAs
             //
             actionData = new ArrayList();
-            actionData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Action(RuleConst.ActionEnum.eExportRename));
-            if (LRuleManager.IsWordAvailable == true || notes == RuleConst.ActionEnum.eExportNote)
+            actionData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Action(RuleConst.ActionEnum.ActionRename));
+            if (LRuleManager.IsWordAvailable == true || notes == RuleConst.ActionEnum.ActionExportAsWord)
             {
-                actionData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Action(RuleConst.ActionEnum.eExportNote));
+                actionData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Action(RuleConst.ActionEnum.ActionExportAsWord));
             }
-            actionData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Action(RuleConst.ActionEnum.eExportJpeg));
-            actionData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Action(RuleConst.ActionEnum.eExportEmf));
+            actionData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Action(RuleConst.ActionEnum.ActionExportAsJpeg));
+            actionData.Add(new Calbelia.Pen.RuleConfiguration.Helper.Action(RuleConst.ActionEnum.ActionExportAsEMF));
 
             Calbelia.Pen.RuleConfiguration.Helper.Action[] tSaveContentAs = new Calbelia.Pen.RuleConfiguration.Helper.Action[actionData.Count];
             actionData.CopyTo(0, tSaveContentAs, 0, tSaveContentAs.Length);
@@ -1175,6 +1175,62 @@ namespace Calbelia.Pen.RuleConfiguration
 		}
 		#endregion
 
+		private void SetRuleDataToForm()
+		{
+			InitComboBox(Controls);
+
+			m_tbDescription.Text = m_Rule.Description;
+			SelectItem(m_cobActivityIs, (uint)m_Rule.Criteria.Activity);
+			SelectItem(m_cobCriteriaTo, (uint)m_Rule.Criteria.MatchingTo);
+			m_tbCriteriaTo.Text = m_Rule.Criteria.To;
+			SelectItem(m_cobCriteriaTitle, (uint)m_Rule.Criteria.MatchingTitle);
+			m_tbCriteriaTitle.Text = m_Rule.Criteria.Title;
+
+			foreach (LAction a in m_Rule.Actions)
+			{
+				switch (a.ActionType)
+				{
+					case RuleConst.ActionEnum.ActionSetTo:
+						m_cbSetTo.Checked = a.Enabled;
+						m_tbSetTo.Text = a.Text;
+						break;
+					case RuleConst.ActionEnum.ActionSetTitle:
+						m_cbSetTitle.Checked = a.Enabled;
+						m_tbSetTitle.Text = a.Text;
+						break;
+					case RuleConst.ActionEnum.ActionRename:
+					case RuleConst.ActionEnum.ActionExportAsWord:
+					case RuleConst.ActionEnum.ActionExportAsJpeg:
+					case RuleConst.ActionEnum.ActionExportAsEMF:
+						SelectItem(m_cobSaveContentAs, (uint)a.ActionType);
+						m_cbSaveContentAs.Checked = a.Enabled;
+						m_tbIn.Text = a.Text;
+						break;
+					default:
+						SelectItem(m_cobOpenAs, (uint)a.ActionType);
+						m_cbOpenAs.Checked = a.Enabled;
+						break;
+				}
+			}
+
+			m_tbSetTo.Enabled = m_cbSetTo.Checked;
+			m_tbSetTitle.Enabled = m_cbSetTitle.Checked;
+			m_cobOpenAs.Enabled = m_cbOpenAs.Checked;
+			m_cobSaveContentAs.Enabled = m_cbSaveContentAs.Checked;
+			m_bInBrowse.Enabled = m_cbSaveContentAs.Checked;
+		}
+
+		private static void SelectItem(ComboBox comboBox, uint value)
+		{
+			foreach (IHelper item in comboBox.Items)
+			{
+				if (item.Value == value)
+				{
+					comboBox.SelectedItem = item;
+				}
+			}
+		}
+
 		private void InitComboBox(Control.ControlCollection controls)
 		{
 			foreach(Control c in controls)
@@ -1250,23 +1306,23 @@ namespace Calbelia.Pen.RuleConfiguration
 
 			switch ((RuleConst.ActionEnum)((Calbelia.Pen.RuleConfiguration.Helper.Action)m_cobOpenAs.SelectedItem).Value)
 			{
-				case RuleConst.ActionEnum.eOpenCalendar:
+				case RuleConst.ActionEnum.ActionAddCalendarEntry:
 					LActionOpenCalendar openCalendar	= new LActionOpenCalendar(m_cbOpenAs.Checked);
 					m_Rule.Actions.Add(openCalendar);
 					break;
-				case RuleConst.ActionEnum.eOpenEmail:
+				case RuleConst.ActionEnum.ActionSendAsMail:
 					LActionOpenEmail openEmail	= new LActionOpenEmail(m_cbOpenAs.Checked);
 					m_Rule.Actions.Add(openEmail);
 					break;
-				case RuleConst.ActionEnum.eOpenNote:
+				case RuleConst.ActionEnum.ActionExportAsWordDocument:
 					LActionOpenNote openNote	= new LActionOpenNote(m_cbOpenAs.Checked);
 					m_Rule.Actions.Add(openNote);
 					break;
-				case RuleConst.ActionEnum.eOpenPostIt:
+				case RuleConst.ActionEnum.ActionCreatePostIt:
 					LActionOpenPostIt openPostIt	= new LActionOpenPostIt(m_cbOpenAs.Checked);
 					m_Rule.Actions.Add(openPostIt);
 					break;
-				case RuleConst.ActionEnum.eOpenToDo:
+				case RuleConst.ActionEnum.ActionAddTask:
 					LActionOpenToDo openToDo	= new LActionOpenToDo(m_cbOpenAs.Checked);
 					m_Rule.Actions.Add(openToDo);
 					break;
@@ -1274,19 +1330,19 @@ namespace Calbelia.Pen.RuleConfiguration
 
 			switch ((RuleConst.ActionEnum)((Calbelia.Pen.RuleConfiguration.Helper.Action)m_cobSaveContentAs.SelectedItem).Value)
 			{
-				case RuleConst.ActionEnum.eExportJpeg:
+				case RuleConst.ActionEnum.ActionExportAsJpeg:
 					LActionExportJpeg exportJpeg	= new LActionExportJpeg(m_cbSaveContentAs.Checked, m_tbIn.Text);
 					m_Rule.Actions.Add(exportJpeg);
 					break;
-				case RuleConst.ActionEnum.eExportEmf:
+				case RuleConst.ActionEnum.ActionExportAsEMF:
 					LActionExportEmf exportEmf		= new LActionExportEmf(m_cbSaveContentAs.Checked, m_tbIn.Text);
 					m_Rule.Actions.Add(exportEmf);
 					break;
-				case RuleConst.ActionEnum.eExportNote:
+				case RuleConst.ActionEnum.ActionExportAsWord:
 					LActionExportNote exportNote	= new LActionExportNote(m_cbSaveContentAs.Checked, m_tbIn.Text);
 					m_Rule.Actions.Add(exportNote);
 					break;
-				case RuleConst.ActionEnum.eExportRename:
+				case RuleConst.ActionEnum.ActionRename:
 					LActionExportRename exportRename	= new LActionExportRename(m_cbSaveContentAs.Checked, m_tbIn.Text);
 					m_Rule.Actions.Add(exportRename);
 					break;
@@ -1377,7 +1433,7 @@ namespace Calbelia.Pen.RuleConfiguration
 
 		private void m_cobCriteriaTo_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			bool ReadOnly		= ((uint)(RuleConst.MatchingEnum.eAnything) == ((Calbelia.Pen.RuleConfiguration.Helper.Matching)m_cobCriteriaTo.SelectedItem).Value);
+			bool ReadOnly		= ((uint)(RuleConst.MatchingEnum.MatchingIsEmpty) == ((Calbelia.Pen.RuleConfiguration.Helper.Matching)m_cobCriteriaTo.SelectedItem).Value);
 			m_tbCriteriaTo.ReadOnly = ReadOnly;
 
 			if (ReadOnly)
@@ -1388,7 +1444,7 @@ namespace Calbelia.Pen.RuleConfiguration
 
 		private void m_cobCriteriaTitle_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			bool ReadOnly		= ((uint)(RuleConst.MatchingEnum.eAnything) == ((Calbelia.Pen.RuleConfiguration.Helper.Matching)m_cobCriteriaTitle.SelectedItem).Value);
+			bool ReadOnly		= ((uint)(RuleConst.MatchingEnum.MatchingIsEmpty) == ((Calbelia.Pen.RuleConfiguration.Helper.Matching)m_cobCriteriaTitle.SelectedItem).Value);
 			m_tbCriteriaTitle.ReadOnly = ReadOnly;
 
 			if (ReadOnly)
