@@ -22,12 +22,11 @@ namespace Calbelia.Pen.LAPCP
 			Button apply = new Button();
 			apply.Name = "m_bApply";
 			apply.Text = "Apply";
-			apply.Dock = DockStyle.Right;
 			apply.Click += delegate { m_ApplyEvent.FireApplyEvent(); };
-			Panel bottom = new Panel();
+			FlowLayoutPanel bottom = new FlowLayoutPanel();
+			bottom.FlowDirection = FlowDirection.RightToLeft;
 			bottom.Dock = DockStyle.Bottom;
-			bottom.Height = 32;
-			bottom.Padding = new Padding(6);
+			bottom.Height = 36;
 			bottom.Controls.Add(apply);
 
 			LRuleConfigurationUI rules = new LRuleConfigurationUI();

@@ -692,6 +692,8 @@ namespace Calbelia.Pen.RuleConfiguration
                 dt.Rows.InsertAt(row, order);
             }
             UpdateOrder();
+            // Mono's DataGrid misses the first row added to an empty list: refresh its list so that it shows it
+            ((CurrencyManager)m_rulesDataGrid.BindingContext[m_rulesView]).Refresh();
         }
 
         private void DeleteRule(int ruleIndex)
