@@ -638,6 +638,7 @@ namespace Calbelia.Pen.RuleConfiguration
                 dt.Rows.RemoveAt(order);
             }
             UpdateOrder();
+            RefreshGrid();
             if (m_ruleTable.Rows.Count < 1)
             {
                 EnableButtons(false);
@@ -692,8 +693,20 @@ namespace Calbelia.Pen.RuleConfiguration
                 dt.Rows.InsertAt(row, order);
             }
             UpdateOrder();
-            // Mono's DataGrid misses the first row added to an empty list: refresh its list so that it shows it
+            RefreshGrid();
+        }
+
+        // Mono's DataGrid misses some changes of its list (the first row added, the current row removed):
+        // have it read the list again, keeping the current row where it can
+        private void RefreshGrid()
+        {
+            int current = m_rulesDataGrid.CurrentRowIndex;
+            m_rulesDataGrid.DataSource = m_rulesView;
             ((CurrencyManager)m_rulesDataGrid.BindingContext[m_rulesView]).Refresh();
+            if (m_rulesView.Count > 0)
+            {
+                m_rulesDataGrid.CurrentRowIndex = Math.Min(Math.Max(current, 0), m_rulesView.Count - 1);
+            }
         }
 
         private void DeleteRule(int ruleIndex)

@@ -36,25 +36,39 @@ namespace Calbelia.Pen.Tests
 		/// <summary>
 		/// Starts the control panel on the rules saved here, with the applications installed or not.
 		/// </summary>
-		public ControlPanel(bool appsInstalled, params LRule[] saved)
+		public ControlPanel(bool appsInstalled, params LRule[] saved) : this(() => Prepare(appsInstalled, saved))
 		{
-			File.Delete(LRuleManager.RulesFile);
-			RegisterApplications(appsInstalled);
-			if (saved.Length > 0)
-			{
-				DataSet rules = LRuleManager.CreateDataSet();
-				for (int i = 0; i < saved.Length; i++)
-				{
-					DataRow row = rules.Tables["Rule"].NewRow();
-					LRule.RuleToDataSet(rules.Tables["Rule"], saved[i], ref row, i);
-					rules.Tables["Rule"].Rows.Add(row);
-				}
-				LRuleManager.SaveDataSet(rules);
-			}
+		}
+
+		/// <summary>
+		/// Starts the control panel again, on what the last one left.
+		/// </summary>
+		public static ControlPanel Restart()
+		{
+			return new ControlPanel(() => { });
+		}
+
+		private ControlPanel(Action prepare)
+		{
+			prepare();
 			Window = new LControlPanel();
 			ApplyEvent = (CtrlApplyEvent)typeof(LControlPanel).GetField("m_ApplyEvent", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Window);
 			Window.Show();
 			Application.DoEvents();
+		}
+
+		private static void Prepare(bool appsInstalled, LRule[] saved)
+		{
+			File.Delete(LRuleManager.RulesFile);
+			RegisterApplications(appsInstalled);
+			DataSet rules = LRuleManager.CreateDataSet();
+			for (int i = 0; i < saved.Length; i++)
+			{
+				DataRow row = rules.Tables["Rule"].NewRow();
+				LRule.RuleToDataSet(rules.Tables["Rule"], saved[i], ref row, i);
+				rules.Tables["Rule"].Rows.Add(row);
+			}
+			LRuleManager.SaveDataSet(rules);
 		}
 
 		public static void RegisterApplications(bool installed)
@@ -78,6 +92,16 @@ namespace Calbelia.Pen.Tests
 			rule.Actions.Add(new LActionOpenEmail(true));
 			rule.Actions.Add(new LActionExportRename(false, ""));
 			return rule;
+		}
+
+		public static string Criteria(LRule rule)
+		{
+			return rule.Criteria.Activity + " " + rule.Criteria.MatchingTo + " " + rule.Criteria.To + " " + rule.Criteria.MatchingTitle + " " + rule.Criteria.Title;
+		}
+
+		public static string[] Actions(LRule rule)
+		{
+			return rule.Actions.Select(a => a.ActionType + " " + a.Enabled + " " + a.Text).ToArray();
 		}
 
 		public static T Find<T>(Control root, string name) where T : Control
@@ -169,6 +193,12 @@ namespace Calbelia.Pen.Tests
 			if (failure != null)
 				throw new Exception("while driving the dialogs", failure);
 			Assert.Empty(m_Steps);
+		}
+
+		public static void Select(Form form, string comboBox, string item)
+		{
+			ComboBox combo = Find<ComboBox>(form, comboBox);
+			combo.SelectedItem = combo.Items.Cast<object>().Single(i => i.ToString() == item);
 		}
 
 		public static void Click(Form form, string button)

@@ -1,9 +1,15 @@
+using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Calbelia.Pen.RuleConfiguration;
 using Calbelia.Pen.RuleManager;
 using Calbelia.Pen.Utils;
+using Microsoft.Win32;
 using Xunit;
 using static Calbelia.Pen.Tests.ControlPanel;
 
@@ -47,7 +53,179 @@ namespace Calbelia.Pen.Tests
 				Assert.Equal(RuleConst.MatchingEnum.MatchingContains, rule.Criteria.MatchingTo);
 				Assert.Equal("boss", rule.Criteria.To, true);
 				Assert.Equal(new[] { "ActionSetTo True boss@example.com", "ActionSetTitle False ", "ActionSendAsMail True ", "ActionRename False " },
-					rule.Actions.Select(a => a.ActionType + " " + a.Enabled + " " + a.Text));
+					Actions(rule));
+			}
+		}
+	
+		[Fact]
+		public void Job03_WizardOrganiseBranch()
+		{
+			using (ControlPanel panel = new ControlPanel(false))
+			{
+				string[] saveAs = null;
+				panel.Then(w =>
+					{
+						Assert.False(Find<RadioButton>(w, "m_rbEmailStep1").Enabled);
+						Assert.True(Find<RadioButton>(w, "m_rbOrganiseStep1").Checked);
+						Click(w, "m_bNext");
+						saveAs = Find<ComboBox>(w, "m_cobSaveOrganise").Items.Cast<object>().Select(i => i.ToString()).ToArray();
+						Select(w, "m_cobSaveOrganise", "JPEG picture");
+						Find<TextBox>(w, "m_tbIfOrganise").Text = "invoice";
+						Click(w, "m_bNext");
+					})
+					.Run(() => panel.Find<Button>("m_wizardButton").PerformClick());
+
+				Assert.Equal(new[] { "EMF vector file", "Hardcopy", "JPEG picture" }, saveAs);
+				Assert.Equal("SpeedFile INVOICE|True|1", panel.Listed.Single());
+				LRule rule = panel.ListedRule(0);
+				Assert.Equal(RuleConst.ActivityEnum.ActivityNote, rule.Criteria.Activity);
+				Assert.Equal(RuleConst.MatchingEnum.MatchingContains, rule.Criteria.MatchingTo);
+				LAction export = rule.Actions.Last();
+				Assert.Equal(RuleConst.ActionEnum.ActionExportAsJpeg, export.ActionType);
+				Assert.True(export.Enabled);
+				Assert.Equal(LRegManager.GetSpecialFolderPath(LRegManager.SpecialFolderPathEnum.MY_DOCUMENT), export.Text);
+			}
+		}
+
+		[Fact]
+		public void Job04_NewRuleInTheEditor()
+		{
+			using (ControlPanel panel = new ControlPanel(true, Rule("OLD")))
+			{
+				string description = null;
+				panel.Then(e =>
+					{
+						description = Find<TextBox>(e, "m_tbDescription").Text;
+						Find<TextBox>(e, "m_tbDescription").Text = "INVOICES";
+						Select(e, "m_cobActivityIs", "Note");
+						Select(e, "m_cobCriteriaTo", "Ends with");
+						Find<TextBox>(e, "m_tbCriteriaTo").Text = "ACCOUNTS";
+						Select(e, "m_cobCriteriaTitle", "Anything");
+						Find<CheckBox>(e, "m_cbSetTitle").Checked = true;
+						Find<TextBox>(e, "m_tbSetTitle").Text = "INVOICE";
+						Find<CheckBox>(e, "m_cbOpenAs").Checked = true;
+						Select(e, "m_cobOpenAs", "Word document");
+						Find<CheckBox>(e, "m_cbSaveContentAs").Checked = true;
+						Select(e, "m_cobSaveContentAs", "JPEG picture");
+						Click(e, "m_bOk");
+					})
+					.Run(() => panel.Find<Button>("m_newRuleButton").PerformClick());
+
+				Assert.Equal("Rule", description);
+				Assert.Equal(new[] { "INVOICES|True|1", "OLD|True|2" }, panel.Listed);
+				LRule rule = panel.ListedRule(0);
+				Assert.Equal("ActivityNote MatchingEndWith ACCOUNTS MatchingIsEmpty ", Criteria(rule));
+				Assert.Equal(new[] { "ActionSetTo False ", "ActionSetTitle True INVOICE", "ActionExportAsWordDocument True ",
+					"ActionExportAsJpeg True " + LRegManager.GetMyPenDocPath() }, Actions(rule));
+			}
+		}
+
+		[Fact]
+		public void Job05_EditShowsEveryValueAndUpdatesTheRule()
+		{
+			LRule saved = new LRule();
+			saved.Description = "MEETINGS";
+			saved.Criteria.Activity = RuleConst.ActivityEnum.ActivityCalendar;
+			saved.Criteria.MatchingTo = RuleConst.MatchingEnum.MatchingIsExactly;
+			saved.Criteria.To = "ME";
+			saved.Criteria.MatchingTitle = RuleConst.MatchingEnum.MatchingDoNotContain;
+			saved.Criteria.Title = "DRAFT";
+			saved.Actions.Add(new LActionMITo(true, "TEAM@EXAMPLE.COM"));
+			saved.Actions.Add(new LActionMITitle(true, "MEETING"));
+			saved.Actions.Add(new LActionOpenToDo(true));
+			saved.Actions.Add(new LActionExportEmf(true, "/tmp"));
+			using (ControlPanel panel = new ControlPanel(true, saved))
+			{
+				string[] shown = null;
+				panel.Then(e =>
+					{
+						shown = new[] { "m_tbDescription", "m_cobActivityIs", "m_cobCriteriaTo", "m_tbCriteriaTo", "m_cobCriteriaTitle", "m_tbCriteriaTitle",
+							"m_cbSetTo", "m_tbSetTo", "m_cbSetTitle", "m_tbSetTitle", "m_cbOpenAs", "m_cobOpenAs", "m_cbSaveContentAs", "m_cobSaveContentAs", "m_tbIn", "m_bInBrowse" }
+							.Select(name => Find<Control>(e, name)).Select(c => c.Text + (c is CheckBox ? ((CheckBox)c).Checked.ToString() : "") + (c.Enabled ? "" : " (off)")).ToArray();
+						Find<TextBox>(e, "m_tbDescription").Text = "TEAM MEETINGS";
+						Click(e, "m_bOk");
+					})
+					.Run(() => panel.ClickCell(0, 2, 2));
+
+				Assert.Equal(new[] { "MEETINGS", "Calendar", "Is exactly", "ME", "Does not contain", "DRAFT",
+					"Set To:True", "TEAM@EXAMPLE.COM", "Set Title:True", "MEETING", "Open as:True", "To-do", "Save content as:True", "EMF vector file", "/tmp", "Browse..." }, shown);
+				Assert.Equal("TEAM MEETINGS|True|1", panel.Listed.Single());
+				Assert.Equal(Criteria(saved), Criteria(panel.ListedRule(0)));
+				Assert.Equal(Actions(saved), Actions(panel.ListedRule(0)));
+			}
+		}
+
+		[Fact]
+		public void Job06_DuplicateInsertsAUniqueCopyBelow()
+		{
+			using (ControlPanel panel = new ControlPanel(true, Rule("REPORT")))
+			{
+				panel.ClickCell(0, 2);
+				panel.Find<Button>("m_duplicateButton").PerformClick();
+				panel.ClickCell(0, 2);
+				panel.Find<Button>("m_duplicateButton").PerformClick();
+
+				Assert.Equal(new[] { "REPORT|True|1", "REPORT 3|True|2", "REPORT 2|True|3" }, panel.Listed);
+				Assert.Equal(Actions(panel.ListedRule(0)), Actions(panel.ListedRule(1)));
+			}
+		}
+
+		[Fact]
+		public void Job07_RemoveRenumbersAndDisablesTheButtonsWhenNothingIsLeft()
+		{
+			using (ControlPanel panel = new ControlPanel(true, Rule("A"), Rule("B"), Rule("C")))
+			{
+				panel.ClickCell(1, 2);
+				panel.Find<Button>("m_removeButton").PerformClick();
+				Assert.Equal(new[] { "A|True|1", "C|True|2" }, panel.Listed);
+
+				Raise(panel.Grid, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+				Raise(panel.Grid, "OnKeyDown", new KeyEventArgs(Keys.Delete));
+				Assert.Empty(panel.Listed);
+				Assert.False(panel.Find<Button>("m_removeButton").Enabled || panel.Find<Button>("m_editButton").Enabled || panel.Find<Button>("m_duplicateButton").Enabled);
+			}
+		}
+
+		[Fact]
+		public void Job08_ToggleActiveByClickAndBySpace()
+		{
+			using (ControlPanel panel = new ControlPanel(true, Rule("A"), Rule("B")))
+			{
+				panel.ClickCell(1, 1);
+				Assert.Equal(new[] { "A|True|1", "B|False|2" }, panel.Listed);
+
+				Raise(panel.Grid, "OnKeyDown", new KeyEventArgs(Keys.Space));
+				Assert.Equal(new[] { "A|True|1", "B|True|2" }, panel.Listed);
+			}
+		}
+
+		[Fact]
+		public void Job09_DragARowToReorder()
+		{
+			using (ControlPanel panel = new ControlPanel(true, Rule("A"), Rule("B"), Rule("C")))
+			{
+				Rectangle from = panel.Grid.GetCellBounds(0, 2);
+				Rectangle to = panel.Grid.GetCellBounds(2, 2);
+				Raise(panel.Grid, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, from.X + 5, from.Y + 5, 0));
+				Raise(panel.Grid, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, to.X + 5, to.Y + 5, 0));
+				Raise(panel.Grid, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, to.X + 5, to.Y + 5, 0));
+
+				Assert.Equal(new[] { "B|True|1", "C|True|2", "A|True|3" }, panel.Listed);
+				Assert.Equal(2, panel.Grid.CurrentRowIndex);
+			}
+		}
+
+		[Fact]
+		public void Job10_ApplySavesTheRulesForTheNextStart()
+		{
+			using (ControlPanel panel = new ControlPanel(true, Rule("A"), Rule("B")))
+			{
+				panel.ClickCell(1, 1);
+				panel.Find<Button>("m_bApply").PerformClick();
+				using (ControlPanel next = ControlPanel.Restart())
+				{
+					Assert.Equal(new[] { "A|True|1", "B|False|2" }, next.Listed);
+				}
 			}
 		}
 	}
