@@ -8,6 +8,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Calbelia.Pen.LAPCP;
+using Calbelia.Pen.RuleConfiguration;
 using Calbelia.Pen.RuleManager;
 using Calbelia.Pen.Utils;
 using Microsoft.Win32;
@@ -59,8 +60,15 @@ namespace Calbelia.Pen.Tests
 
 		private static void Prepare(bool appsInstalled, LRule[] saved)
 		{
-			File.Delete(LRuleManager.RulesFile);
 			RegisterApplications(appsInstalled);
+			SaveRules(saved);
+		}
+
+		/// <summary>
+		/// Makes these rules the saved ones, as the page's Apply would.
+		/// </summary>
+		public static void SaveRules(params LRule[] saved)
+		{
 			DataSet rules = LRuleManager.CreateDataSet();
 			for (int i = 0; i < saved.Length; i++)
 			{
@@ -112,6 +120,11 @@ namespace Calbelia.Pen.Tests
 		public T Find<T>(string name) where T : Control
 		{
 			return Find<T>(Window, name);
+		}
+
+		public LRuleConfigurationUI Page
+		{
+			get { return Window.Controls.OfType<LRuleConfigurationUI>().Single(); }
 		}
 
 		public DataGrid Grid
@@ -217,6 +230,15 @@ namespace Calbelia.Pen.Tests
 				captions.Add(box.Text);
 				box.Controls.OfType<Button>().Single(b => b.Text == button).PerformClick();
 			};
+		}
+
+		/// <summary>
+		/// A key pressed in the grid: true when the grid took it.
+		/// </summary>
+		public bool Key(Keys key)
+		{
+			Message down = Message.Create(Grid.Handle, 0x0100, (IntPtr)key, IntPtr.Zero);
+			return Grid.PreProcessMessage(ref down);
 		}
 
 		/// <summary>

@@ -228,5 +228,98 @@ namespace Calbelia.Pen.Tests
 				}
 			}
 		}
+	
+		[Fact]
+		public void Job11_BrowseForTheInFolder()
+		{
+			using (ControlPanel panel = new ControlPanel(true))
+			{
+				string folder = null;
+				panel.Then(e =>
+					{
+						Find<CheckBox>(e, "m_cbSaveContentAs").Checked = true;
+						Click(e, "m_bInBrowse");
+					})
+					.Then(browse =>
+					{
+						TreeView tree = browse.Controls.OfType<TreeView>().Single();
+						tree.SelectedNode = tree.Nodes[0].Nodes.Cast<TreeNode>().Single(n => n.Text == "Personal");
+						browse.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+					})
+					.Then(e =>
+					{
+						folder = Find<TextBox>(e, "m_tbIn").Text;
+						Click(e, "m_bCancel");
+					})
+					.Run(() => panel.Find<Button>("m_newRuleButton").PerformClick());
+
+				Assert.Equal(Environment.GetFolderPath(Environment.SpecialFolder.Personal), folder);
+			}
+		}
+
+		[Fact]
+		public void Job12_HelpOpensTheHelpBookOfTheLanguage()
+		{
+			string temp = Path.Combine(Path.GetTempPath(), "calbelia-help-" + Guid.NewGuid());
+			Directory.CreateDirectory(temp);
+			Environment.SetEnvironmentVariable("TMPDIR", temp);
+			string stubs = AppDomain.CurrentDomain.BaseDirectory;
+			while (!Directory.Exists(Path.Combine(stubs, "stubs")))
+				stubs = Path.GetDirectoryName(stubs.TrimEnd('/'));
+			Environment.SetEnvironmentVariable("MONO_HELP_VIEWER", Path.Combine(stubs, "stubs", "help-viewer.sh"));
+			Registry.LocalMachine.CreateSubKey(LRegManager.PRODUCT_KEY).SetValue("Language", "en");
+			using (ControlPanel panel = new ControlPanel(true))
+			{
+				panel.Then(e =>
+					{
+						Click(e, "m_bHelp");
+						Click(e, "m_bCancel");
+					})
+					.Run(() => panel.Find<Button>("m_newRuleButton").PerformClick());
+			}
+
+			string log = Path.Combine(temp, "help-viewer.log");
+			for (int i = 0; i < 100 && !File.Exists(log); i++)
+				Thread.Sleep(100);
+			Thread.Sleep(200);
+			Assert.Equal("help: " + AppDomain.CurrentDomain.BaseDirectory + "en/io.chm (missing)", File.ReadAllText(log).Trim());
+		}
+
+		[Fact]
+		public void Job13_GridKeysMoveTheSelectionAndTabLeaves()
+		{
+			using (ControlPanel panel = new ControlPanel(true, Rule("A"), Rule("B"), Rule("C")))
+			{
+				panel.ClickCell(0, 2);
+				Assert.True(panel.Key(Keys.Down));
+				Assert.Equal(1, panel.Grid.CurrentRowIndex);
+				Assert.True(panel.Key(Keys.Up));
+				Assert.Equal(0, panel.Grid.CurrentRowIndex);
+				Assert.True(panel.Key(Keys.PageDown));
+				Assert.True(panel.Key(Keys.Return));
+				Assert.Equal(0, panel.Grid.CurrentRowIndex);
+
+				Assert.True(panel.Key(Keys.Tab));
+				Assert.Same(panel.Find<Button>("m_wizardButton"), panel.Page.ActiveControl);
+			}
+		}
+
+		[Fact]
+		public void Job14_RuleConfigurationWizardOpensTheWizard()
+		{
+			using (ControlPanel panel = new ControlPanel(true))
+			{
+				Form opened = null;
+				panel.Then(w =>
+					{
+						opened = w;
+						Click(w, "m_bCancel");
+					})
+					.Run(() => panel.Page.RuleConfigurationWizard());
+
+				Assert.IsType<LRuleWizard>(opened);
+				Assert.Empty(panel.Listed);
+			}
+		}
 	}
 }
