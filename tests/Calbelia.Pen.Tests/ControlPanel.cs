@@ -31,7 +31,6 @@ namespace Calbelia.Pen.Tests
 		}
 
 		public readonly LControlPanel Window;
-		public readonly CtrlApplyEvent ApplyEvent;
 		private readonly Queue<Action<Form>> m_Steps = new Queue<Action<Form>>();
 
 		/// <summary>
@@ -53,7 +52,6 @@ namespace Calbelia.Pen.Tests
 		{
 			prepare();
 			Window = new LControlPanel();
-			ApplyEvent = (CtrlApplyEvent)typeof(LControlPanel).GetField("m_ApplyEvent", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Window);
 			Window.Show();
 			Application.DoEvents();
 		}

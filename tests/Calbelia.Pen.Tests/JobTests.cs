@@ -212,6 +212,11 @@ namespace Calbelia.Pen.Tests
 
 				Assert.Equal(new[] { "B|True|1", "C|True|2", "A|True|3" }, panel.Listed);
 				Assert.Equal(2, panel.Grid.CurrentRowIndex);
+				panel.Find<Button>("m_bApply").PerformClick();
+				using (ControlPanel next = ControlPanel.Restart())
+				{
+					Assert.Equal(new[] { "B|True|1", "C|True|2", "A|True|3" }, next.Listed);
+				}
 			}
 		}
 
