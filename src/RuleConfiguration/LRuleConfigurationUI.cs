@@ -39,6 +39,7 @@ namespace Calbelia.Pen.RuleConfiguration
             m_rulesDataSet = LRuleManager.LoadDataSet();
             m_ruleTable = m_rulesDataSet.Tables["Rule"];
             InitDataGrid();
+            EndActiveColumnEdit();
         }
 
         protected override void Dispose(bool disposing)
@@ -706,6 +707,16 @@ namespace Calbelia.Pen.RuleConfiguration
             if (m_rulesView.Count > 0)
             {
                 m_rulesDataGrid.CurrentRowIndex = Math.Min(Math.Max(current, 0), m_rulesView.Count - 1);
+            }
+            EndActiveColumnEdit();
+        }
+
+        // Mono's DataGridBoolColumn starts as if it edited the first row: end that, so that the row shows its own value
+        private void EndActiveColumnEdit()
+        {
+            if (m_rulesView.Count > 0)
+            {
+                m_rulesDataGrid.EndEdit(m_rulesDataGrid.TableStyles[0].GridColumnStyles[1], 0, true);
             }
         }
 
