@@ -100,6 +100,26 @@ namespace Calbelia.Pen.Tests
 			return rule;
 		}
 
+		/// <summary>
+		/// A rule with a value of its own in every field.
+		/// </summary>
+		public static LRule Meetings()
+		{
+			LRule rule = new LRule();
+			rule.Description = "MEETINGS";
+			rule.IsActive = true;
+			rule.Criteria.Activity = RuleConst.ActivityEnum.ActivityCalendar;
+			rule.Criteria.MatchingTo = RuleConst.MatchingEnum.MatchingIsExactly;
+			rule.Criteria.To = "ME";
+			rule.Criteria.MatchingTitle = RuleConst.MatchingEnum.MatchingDoNotContain;
+			rule.Criteria.Title = "DRAFT";
+			rule.Actions.Add(new LActionMITo(true, "TEAM@EXAMPLE.COM"));
+			rule.Actions.Add(new LActionMITitle(true, "MEETING"));
+			rule.Actions.Add(new LActionOpenToDo(true));
+			rule.Actions.Add(new LActionExportEmf(true, "/tmp"));
+			return rule;
+		}
+
 		public static string Criteria(LRule rule)
 		{
 			return rule.Criteria.Activity + " " + rule.Criteria.MatchingTo + " " + rule.Criteria.To + " " + rule.Criteria.MatchingTitle + " " + rule.Criteria.Title;

@@ -123,17 +123,7 @@ namespace Calbelia.Pen.Tests
 		[Fact]
 		public void Job05_EditShowsEveryValueAndUpdatesTheRule()
 		{
-			LRule saved = new LRule();
-			saved.Description = "MEETINGS";
-			saved.Criteria.Activity = RuleConst.ActivityEnum.ActivityCalendar;
-			saved.Criteria.MatchingTo = RuleConst.MatchingEnum.MatchingIsExactly;
-			saved.Criteria.To = "ME";
-			saved.Criteria.MatchingTitle = RuleConst.MatchingEnum.MatchingDoNotContain;
-			saved.Criteria.Title = "DRAFT";
-			saved.Actions.Add(new LActionMITo(true, "TEAM@EXAMPLE.COM"));
-			saved.Actions.Add(new LActionMITitle(true, "MEETING"));
-			saved.Actions.Add(new LActionOpenToDo(true));
-			saved.Actions.Add(new LActionExportEmf(true, "/tmp"));
+			LRule saved = Meetings();
 			using (ControlPanel panel = new ControlPanel(true, saved))
 			{
 				string[] shown = null;

@@ -187,17 +187,9 @@ namespace Calbelia.Pen.Tests
 		[Fact]
 		public void SavedRuleKeepsEveryFieldAndItsCopyIsItsOwn()
 		{
-			LRule rule = new LRule();
-			rule.Description = "MEETINGS";
-			rule.Criteria.Activity = RuleConst.ActivityEnum.ActivityCalendar;
-			rule.Criteria.MatchingTo = RuleConst.MatchingEnum.MatchingIsExactly;
-			rule.Criteria.To = "ME";
-			rule.Criteria.MatchingTitle = RuleConst.MatchingEnum.MatchingDoNotContain;
-			rule.Criteria.Title = "DRAFT";
-			rule.Actions.Add(new LActionMITo(true, "TEAM@EXAMPLE.COM"));
-			rule.Actions.Add(new LActionMITitle(false, "MEETING"));
-			rule.Actions.Add(new LActionOpenCalendar(true));
-			rule.Actions.Add(new LActionExportNote(false, "/tmp"));
+			LRule rule = Meetings();
+			rule.IsActive = false;
+			rule.Actions[1] = new LActionMITitle(false, "MEETING");
 			SaveRules(Rule("FIRST"), rule);
 
 			LRule loaded = LRule.FromDataSet(LRuleManager.LoadDataSet(), 1);
