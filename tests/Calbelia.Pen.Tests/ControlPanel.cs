@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -27,8 +26,14 @@ namespace Calbelia.Pen.Tests
 		static ControlPanel()
 		{
 			// The rules file is in the application data folder: the tests get one of their own
-			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Path.GetTempPath(), "calbelia-tests-" + Process.GetCurrentProcess().Id));
+			Directory.CreateDirectory(Folder);
+			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Folder);
 		}
+
+		/// <summary>
+		/// The tests' own folder, for what the program writes.
+		/// </summary>
+		public static readonly string Folder = Path.Combine(Path.GetTempPath(), "calbelia-tests");
 
 		public readonly LControlPanel Window;
 		private readonly Queue<Action<Form>> m_Steps = new Queue<Action<Form>>();

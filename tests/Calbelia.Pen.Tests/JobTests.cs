@@ -255,9 +255,9 @@ namespace Calbelia.Pen.Tests
 		[Fact]
 		public void Job12_HelpOpensTheHelpBookOfTheLanguage()
 		{
-			string temp = Path.Combine(Path.GetTempPath(), "calbelia-help-" + Guid.NewGuid());
-			Directory.CreateDirectory(temp);
-			Environment.SetEnvironmentVariable("TMPDIR", temp);
+			string log = Path.Combine(Folder, "help-viewer.log");
+			File.Delete(log);
+			Environment.SetEnvironmentVariable("TMPDIR", Folder);
 			string stubs = AppDomain.CurrentDomain.BaseDirectory;
 			while (!Directory.Exists(Path.Combine(stubs, "stubs")))
 				stubs = Path.GetDirectoryName(stubs.TrimEnd('/'));
@@ -273,7 +273,6 @@ namespace Calbelia.Pen.Tests
 					.Run(() => panel.Find<Button>("m_newRuleButton").PerformClick());
 			}
 
-			string log = Path.Combine(temp, "help-viewer.log");
 			for (int i = 0; i < 100 && !File.Exists(log); i++)
 				Thread.Sleep(100);
 			Thread.Sleep(200);
