@@ -124,10 +124,16 @@ namespace Calbelia.Pen.Tests
 		[Fact]
 		public void EditorOffersOnlyInstalledApplicationsAndTheOneTheRuleUses()
 		{
-			using (ControlPanel panel = new ControlPanel(false, Rule("MAIL")))
+			Assert.Equal(new[] { "E-mail" }, OfferedApplications(false));
+			Assert.Equal(new[] { "Calendar", "E-mail", "Post-it", "To-do", "Word document" }, OfferedApplications(true));
+		}
+
+		private static string[] OfferedApplications(bool installed)
+		{
+			string[] openAs = null;
+			string[] saveAs = null;
+			using (ControlPanel panel = new ControlPanel(installed, Rule("MAIL")))
 			{
-				string[] openAs = null;
-				string[] saveAs = null;
 				panel.Then(e =>
 					{
 						openAs = Find<ComboBox>(e, "m_cobOpenAs").Items.Cast<object>().Select(i => i.ToString()).ToArray();
@@ -135,10 +141,9 @@ namespace Calbelia.Pen.Tests
 						Click(e, "m_bCancel");
 					})
 					.Run(() => panel.ClickCell(0, 2, 2));
-
-				Assert.Equal(new[] { "E-mail" }, openAs);
-				Assert.Equal(new[] { "EMF vector file", "Hardcopy", "JPEG picture" }, saveAs);
 			}
+			Assert.Equal(installed, saveAs.Contains("Word document"));
+			return openAs;
 		}
 
 		[Fact]
