@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
 using System.Resources;
@@ -40,9 +41,16 @@ namespace Calbelia.Pen.Utils
 			}
 		}
 
+		private static readonly Dictionary<UIPackage, ResourceManager> m_Tables = new Dictionary<UIPackage, ResourceManager>();
+
 		public static string GetString(UIPackage aPackage, string aKey)
 		{
-			ResourceManager table = new ResourceManager(typeof(LResManager).Namespace + ".Strings." + aPackage, typeof(LResManager).Assembly);
+			ResourceManager table;
+			if (!m_Tables.TryGetValue(aPackage, out table))
+			{
+				table = new ResourceManager(typeof(LResManager).Namespace + ".Strings." + aPackage, typeof(LResManager).Assembly);
+				m_Tables[aPackage] = table;
+			}
 			return table.GetString(aKey);
 		}
 
