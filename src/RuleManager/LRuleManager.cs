@@ -68,7 +68,6 @@ namespace Calbelia.Pen.RuleManager
 			if (File.Exists(RulesFile))
 			{
 				rules.ReadXml(RulesFile);
-				rules.AcceptChanges();
 			}
 			return rules;
 		}
