@@ -686,6 +686,12 @@ namespace Calbelia.Pen.RuleConfiguration
 
         private void InsertRule(int order, LRule aRule)
         {
+            // Mono's DataGrid throws when a row goes into its empty list, and then ignores every change of its current row:
+            // unbind it while the list is empty, RefreshGrid binds it again
+            if (m_rulesView.Count == 0)
+            {
+                m_rulesDataGrid.DataSource = null;
+            }
             DataRow row;
             foreach (DataTable dt in m_rulesDataSet.Tables)
             {

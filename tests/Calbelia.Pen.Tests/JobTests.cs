@@ -146,15 +146,27 @@ namespace Calbelia.Pen.Tests
 		[Fact]
 		public void Job06_DuplicateInsertsAUniqueCopyBelow()
 		{
-			using (ControlPanel panel = new ControlPanel(true, Rule("REPORT")))
+			// From no rules: the page makes them, so its grid goes through the first row put into an empty list
+			using (ControlPanel panel = new ControlPanel(true))
 			{
-				panel.ClickCell(0, 2);
+				foreach (string to in new[] { "alice", "bob" })
+				{
+					panel.Then(w => Click(w, "m_bNext"))
+						.Then(w =>
+						{
+							Find<TextBox>(w, "m_tbIfEmail").Text = to;
+							Find<TextBox>(w, "m_tbReplaceEmail").Text = to + "@example.org";
+							Click(w, "m_bNext");
+						})
+						.Run(() => panel.Find<Button>("m_wizardButton").PerformClick());
+				}
+				panel.ClickCell(1, 2);
 				panel.Find<Button>("m_duplicateButton").PerformClick();
-				panel.ClickCell(0, 2);
+				panel.ClickCell(1, 2);
 				panel.Find<Button>("m_duplicateButton").PerformClick();
 
-				Assert.Equal(new[] { "REPORT|True|1", "REPORT 3|True|2", "REPORT 2|True|3" }, panel.Listed);
-				Assert.Equal(Actions(panel.ListedRule(0)), Actions(panel.ListedRule(1)));
+				Assert.Equal(new[] { "SpeedMail BOB|True|1", "SpeedMail ALICE|True|2", "SpeedMail ALICE 3|True|3", "SpeedMail ALICE 2|True|4" }, panel.Listed);
+				Assert.Equal(Actions(panel.ListedRule(1)), Actions(panel.ListedRule(2)));
 			}
 		}
 
