@@ -597,6 +597,7 @@ namespace Calbelia.Pen.RuleConfiguration
             columnStyleActive.AllowNull = false;
             tableStyle.GridColumnStyles.Add(columnStyleActive);
 
+            m_ruleTable.CaseSensitive = true;   // as the page compares the descriptions
             m_ruleTable.Columns["Description"].Unique = true;
 
             DataGridTextBoxColumn columnStyleDescription = new DataGridTextBoxColumn();
@@ -627,6 +628,7 @@ namespace Calbelia.Pen.RuleConfiguration
                     maxWidth = descriptionWidth;
                 }
             }
+            gr.Dispose();
 
             m_rulesDataGrid.TableStyles[0].GridColumnStyles[2].Width = maxWidth + 10;
             m_rulesDataGrid.Refresh();
@@ -935,12 +937,22 @@ namespace Calbelia.Pen.RuleConfiguration
             LRule rule = GetSelectedRule();
             if (rule != null)
             {
+                string description = rule.Description;
                 LRulesEditorForm form = new LRulesEditorForm(ref rule);
-                if (form.ShowDialog(this) == DialogResult.OK)
+                while (form.ShowDialog(this) == DialogResult.OK)
                 {
+                    // Another rule has the new description already: say so, and edit again with a free one
+                    string edited = rule.Description;
+                    if (edited != description && CheckRuleDescriptionExist(ref rule) != edited)
+                    {
+                        MessageBox.Show(this, LResManager.GetString(UIPackage.LRuleConfiguration, "RuleEditorFormDescriptionAlreadyExists"), LResManager.GetString(UIPackage.LRuleConfiguration, "RuleEditorFormDescriptionAlreadyCaption"), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        form = new LRulesEditorForm(ref rule);
+                        continue;
+                    }
                     UpdateRule(rule.Order - 1, rule);
                     NotifyChanges();
                     ResizeDescriptionColumn();
+                    break;
                 }
             }
         }

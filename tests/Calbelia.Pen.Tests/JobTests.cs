@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -116,6 +117,21 @@ namespace Calbelia.Pen.Tests
 				Assert.Equal(new[] { "ActionSetTo False ", "ActionSetTitle True INVOICE", "ActionExportAsWordDocument True ",
 					"ActionExportAsJpeg True " + LRegManager.GetMyPenDocPath() }, Actions(rule));
 			}
+
+			// With no application installed there is none to open as; a description that differs only in case is free
+			using (ControlPanel panel = new ControlPanel(false, Rule("OLD")))
+			{
+				panel.Then(e =>
+					{
+						Find<TextBox>(e, "m_tbDescription").Text = "old";
+						Find<CheckBox>(e, "m_cbSetTo").Checked = true;
+						Click(e, "m_bOk");
+					})
+					.Run(() => panel.Find<Button>("m_newRuleButton").PerformClick());
+
+				Assert.Equal(new[] { "old|True|1", "OLD|True|2" }, panel.Listed);
+				Assert.DoesNotContain(panel.ListedRule(0).Actions, a => a.ActionType == RuleConst.ActionEnum.ActionSendAsMail);
+			}
 		}
 
 		[Fact]
@@ -140,6 +156,23 @@ namespace Calbelia.Pen.Tests
 				Assert.Equal("TEAM MEETINGS|True|1", panel.Listed.Single());
 				Assert.Equal(Criteria(saved), Criteria(panel.ListedRule(0)));
 				Assert.Equal(Actions(saved), Actions(panel.ListedRule(0)));
+			}
+
+			// The description of another rule: the editor says so and opens again with a free one
+			List<string> captions = new List<string>();
+			using (ControlPanel panel = new ControlPanel(true, Rule("FIRST"), Rule("SECOND")))
+			{
+				panel.Then(e =>
+					{
+						Find<TextBox>(e, "m_tbDescription").Text = "FIRST";
+						Click(e, "m_bOk");
+					})
+					.Then(Answer("OK", captions))
+					.Then(e => Click(e, "m_bOk"))
+					.Run(() => panel.ClickCell(1, 2, 2));
+
+				Assert.Equal(new[] { "Rule Editor" }, captions);
+				Assert.Equal(new[] { "FIRST|True|1", "FIRST 2|True|2" }, panel.Listed);
 			}
 		}
 

@@ -1304,6 +1304,8 @@ namespace Calbelia.Pen.RuleConfiguration
 			LActionMITitle MITitle = new LActionMITitle(m_cbSetTitle.Checked, m_tbSetTitle.Text);
 			m_Rule.Actions.Add(MITitle);
 
+			// The open-as list is empty when no application is installed
+			if (m_cobOpenAs.SelectedItem != null)
 			switch ((RuleConst.ActionEnum)((Calbelia.Pen.RuleConfiguration.Helper.Action)m_cobOpenAs.SelectedItem).Value)
 			{
 				case RuleConst.ActionEnum.ActionAddCalendarEntry:
