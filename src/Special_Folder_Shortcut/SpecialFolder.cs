@@ -29,11 +29,9 @@ namespace Calbelia.Pen.RuleConfiguration
 				name = name.Remove( selectLastDirSep, 1 );
 			}
 
-			m_Path = name;
-
 			//Remove everything else from the path except the part after last directory separator
 			int folderNameStart = name.LastIndexOf( System.IO.Path.DirectorySeparatorChar ) + 1;
-			if( folderNameStart > -1 )
+			if( folderNameStart > 0 )
 			{
 				name = name.Remove( 0, folderNameStart );
 				return name;

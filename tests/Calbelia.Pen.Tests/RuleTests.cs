@@ -166,7 +166,7 @@ namespace Calbelia.Pen.Tests
 		{
 			SpecialFolder folder = new SpecialFolder("/home/pen/Pictures//");
 			Assert.Equal("Pictures", folder.ToString());
-			Assert.Equal("/home/pen/Pictures", folder.Path);
+			Assert.Equal("/home/pen/Pictures//", folder.Path);
 		}
 
 		[Fact]

@@ -1137,22 +1137,22 @@ namespace Calbelia.Pen.RuleConfiguration
 					switch (((Action) this.m_cobSaveOrganise.SelectedItem).Value)
 					{
 						case (int) RuleConst.WordAction :
-							LActionExportNote action_export_word = new LActionExportNote(true, m_SpecialFolders[this.m_cobLocated.SelectedIndex].Path);
+							LActionExportNote action_export_word = new LActionExportNote(true, ((SpecialFolder)this.m_cobLocated.SelectedItem).Path);
 							m_Rule.Actions.Add(action_export_word);
 							break;
 
 						case (int) RuleConst.JpegAction :
-							LActionExportJpeg action_export_jpeg = new LActionExportJpeg(true, m_SpecialFolders[this.m_cobLocated.SelectedIndex].Path);
+							LActionExportJpeg action_export_jpeg = new LActionExportJpeg(true, ((SpecialFolder)this.m_cobLocated.SelectedItem).Path);
 							m_Rule.Actions.Add(action_export_jpeg);
 							break;
 
 						case (int) RuleConst.EmfAction :
-							LActionExportEmf action_export_emf = new LActionExportEmf(true, m_SpecialFolders[this.m_cobLocated.SelectedIndex].Path);
+							LActionExportEmf action_export_emf = new LActionExportEmf(true, ((SpecialFolder)this.m_cobLocated.SelectedItem).Path);
 							m_Rule.Actions.Add(action_export_emf);
 							break;
 
 						case (int) RuleConst.HardcopyAction :
-							LActionExportRename action_export_rename = new LActionExportRename(true, m_SpecialFolders[this.m_cobLocated.SelectedIndex].Path);
+							LActionExportRename action_export_rename = new LActionExportRename(true, ((SpecialFolder)this.m_cobLocated.SelectedItem).Path);
 							m_Rule.Actions.Add(action_export_rename);
 							break;
 
@@ -1237,19 +1237,19 @@ namespace Calbelia.Pen.RuleConfiguration
 			switch (((Action) this.m_cobSaveOrganise.SelectedItem).Value)
 			{
 				case (int) RuleConst.HardcopyAction :
-					this.m_cobLocated.SelectedIndex = 0;
+					this.m_cobLocated.SelectedItem = m_SpecialFolders[0];
 					break;
 				
 				case (int) RuleConst.WordAction :
-					this.m_cobLocated.SelectedIndex = 1;
+					this.m_cobLocated.SelectedItem = m_SpecialFolders[1];
 					break;
 
 				case (int) RuleConst.JpegAction :
-					this.m_cobLocated.SelectedIndex = 2;
+					this.m_cobLocated.SelectedItem = m_SpecialFolders[2];
 					break;
 
 				case (int) RuleConst.EmfAction :
-					this.m_cobLocated.SelectedIndex = 2;
+					this.m_cobLocated.SelectedItem = m_SpecialFolders[2];
 					break;
 
 				default:
