@@ -57,7 +57,7 @@ namespace Calbelia.Pen.RuleConfiguration
 					
 					// Cycle the controls within the grid's parent tab
 					case K_TAB:		// cycle tab sequence
-						this.Parent.Parent.Parent.Parent.SelectNextControl((Control)this,true,true,true,true);
+						this.Parent.Parent.Parent.Parent.SelectNextControl((Control)this,(Control.ModifierKeys & Keys.Shift) == 0,true,true,true);
 						return true;
 
 					// suppress key strokes that will otherwise drive the DataGrid
@@ -101,7 +101,7 @@ namespace Calbelia.Pen.RuleConfiguration
 						return true;
 				}
 			}			
-			return false;
+			return base.PreProcessMessage(ref msg);
 		}
 
 		/// <summary>
