@@ -30,25 +30,25 @@ namespace Calbelia.Pen.RuleConfiguration
 		{
 		    const int WM_KEYDOWN= 0x0100;
 				
-			const int K_TAB			= 9;
-			const int K_RETURN		= 13;
-			const int K_PAGEUP		= 33;
-			const int K_PAGEDOWN	= 34;
-			const int K_END			= 35;
-			const int K_HOME		= 36;
-			const int K_LEFT		= 37;
-			const int K_UP			= 38;
-			const int K_RIGHT		= 39;
-			const int K_DOWN		= 40;
-			const int K_A			= 65;
-			const int K_NUMPAD2		= 98;
-			const int K_NUMPAD4		= 100;
-			const int K_NUMPAD8		= 104;
-			const int K_MULTIPLY	= 106;
-			const int K_F2			= 113;
+			const int K_TAB			= (int)Keys.Tab;
+			const int K_RETURN		= (int)Keys.Return;
+			const int K_PAGEUP		= (int)Keys.PageUp;
+			const int K_PAGEDOWN	= (int)Keys.PageDown;
+			const int K_END			= (int)Keys.End;
+			const int K_HOME		= (int)Keys.Home;
+			const int K_LEFT		= (int)Keys.Left;
+			const int K_UP			= (int)Keys.Up;
+			const int K_RIGHT		= (int)Keys.Right;
+			const int K_DOWN		= (int)Keys.Down;
+			const int K_A			= (int)Keys.A;
+			const int K_NUMPAD2		= (int)Keys.NumPad2;
+			const int K_NUMPAD4		= (int)Keys.NumPad4;
+			const int K_NUMPAD8		= (int)Keys.NumPad8;
+			const int K_MULTIPLY	= (int)Keys.Multiply;
+			const int K_F2			= (int)Keys.F2;
 
 			
-			if (msg.Msg==(int)WM_KEYDOWN) 
+			if (msg.Msg==WM_KEYDOWN) 
 			{
 				int row = -1;
 
@@ -57,7 +57,7 @@ namespace Calbelia.Pen.RuleConfiguration
 					
 					// Cycle the controls within the grid's parent tab
 					case K_TAB:		// cycle tab sequence
-						this.Parent.Parent.Parent.Parent.SelectNextControl((Control)this,(Control.ModifierKeys & Keys.Shift) == 0,true,true,true);
+						this.Parent.Parent.Parent.Parent.SelectNextControl(this,(Control.ModifierKeys & Keys.Shift) == 0,true,true,true);
 						return true;
 
 					// suppress key strokes that will otherwise drive the DataGrid
