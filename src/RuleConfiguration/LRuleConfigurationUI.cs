@@ -663,17 +663,12 @@ namespace Calbelia.Pen.RuleConfiguration
             {
                 rule = GetRule(order);
             }
-            else
-            {
-                rule = null;
-            }
             return rule;
         }
 
         private LRule GetRule(int order)
         {
-            LRule rule = LRule.FromDataSet(m_rulesDataSet, order);
-            return rule;
+            return LRule.FromDataSet(m_rulesDataSet, order);
         }
 
         private void UpdateRule(int order, LRule aRule)
@@ -818,7 +813,6 @@ namespace Calbelia.Pen.RuleConfiguration
             }
 
             int row = grid.HitTest(m_ruleTableHitPoint).Row;
-            int col = grid.HitTest(m_ruleTableHitPoint).Column;
 
 
             if (row >= 0 && row < ((DataView)grid.DataSource).Count)

@@ -1066,20 +1066,16 @@ namespace Calbelia.Pen.RuleConfiguration
 					m_Rule.Actions.Clear();
 
 					// 1. MI.TO
-					LActionMITo action_mi_to = new LActionMITo(true, this.m_tbReplaceEmail.Text);
-					m_Rule.Actions.Add(action_mi_to);
+					m_Rule.Actions.Add(new LActionMITo(true, this.m_tbReplaceEmail.Text));
 
 					// 2. MI.Title
-					LActionMITitle action_mi_title = new LActionMITitle(false, "");
-					m_Rule.Actions.Add(action_mi_title);
+					m_Rule.Actions.Add(new LActionMITitle(false, ""));
 
 					// 3. Open Email
-					LActionOpenEmail action_email = new LActionOpenEmail(true);
-					m_Rule.Actions.Add(action_email);
+					m_Rule.Actions.Add(new LActionOpenEmail(true));
 
 					// 4. Export.Rename
-					LActionExportRename action_export_rename = new LActionExportRename(false, "");
-					m_Rule.Actions.Add(action_export_rename);
+					m_Rule.Actions.Add(new LActionExportRename(false, ""));
 
 					this.DialogResult = DialogResult.OK;
 					this.Close();
@@ -1122,38 +1118,31 @@ namespace Calbelia.Pen.RuleConfiguration
 
 					// Actions
 					// 1. MI.TO
-					LActionMITo action_mi_to = new LActionMITo(false, "");
-					m_Rule.Actions.Add(action_mi_to);
+					m_Rule.Actions.Add(new LActionMITo(false, ""));
 
 					// 2. MI.Title
-					LActionMITitle action_mi_title = new LActionMITitle(false, "");
-					m_Rule.Actions.Add(action_mi_title);
+					m_Rule.Actions.Add(new LActionMITitle(false, ""));
 
 					// 3. Open Email
-					LActionOpenEmail action_email = new LActionOpenEmail(false);
-					m_Rule.Actions.Add(action_email);
+					m_Rule.Actions.Add(new LActionOpenEmail(false));
 
 					// 4. Export.xxx (one of them)
 					switch (((Action) this.m_cobSaveOrganise.SelectedItem).Value)
 					{
 						case (int) RuleConst.WordAction :
-							LActionExportNote action_export_word = new LActionExportNote(true, ((SpecialFolder)this.m_cobLocated.SelectedItem).Path);
-							m_Rule.Actions.Add(action_export_word);
+							m_Rule.Actions.Add(new LActionExportNote(true, ((SpecialFolder)this.m_cobLocated.SelectedItem).Path));
 							break;
 
 						case (int) RuleConst.JpegAction :
-							LActionExportJpeg action_export_jpeg = new LActionExportJpeg(true, ((SpecialFolder)this.m_cobLocated.SelectedItem).Path);
-							m_Rule.Actions.Add(action_export_jpeg);
+							m_Rule.Actions.Add(new LActionExportJpeg(true, ((SpecialFolder)this.m_cobLocated.SelectedItem).Path));
 							break;
 
 						case (int) RuleConst.EmfAction :
-							LActionExportEmf action_export_emf = new LActionExportEmf(true, ((SpecialFolder)this.m_cobLocated.SelectedItem).Path);
-							m_Rule.Actions.Add(action_export_emf);
+							m_Rule.Actions.Add(new LActionExportEmf(true, ((SpecialFolder)this.m_cobLocated.SelectedItem).Path));
 							break;
 
 						case (int) RuleConst.HardcopyAction :
-							LActionExportRename action_export_rename = new LActionExportRename(true, ((SpecialFolder)this.m_cobLocated.SelectedItem).Path);
-							m_Rule.Actions.Add(action_export_rename);
+							m_Rule.Actions.Add(new LActionExportRename(true, ((SpecialFolder)this.m_cobLocated.SelectedItem).Path));
 							break;
 
 						default:

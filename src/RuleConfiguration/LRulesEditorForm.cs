@@ -1298,55 +1298,44 @@ namespace Calbelia.Pen.RuleConfiguration
 
 			m_Rule.Actions.Clear();
 
-			LActionMITo MITo = new LActionMITo(m_cbSetTo.Checked, m_tbSetTo.Text);
-			m_Rule.Actions.Add(MITo);
+			m_Rule.Actions.Add(new LActionMITo(m_cbSetTo.Checked, m_tbSetTo.Text));
 
-			LActionMITitle MITitle = new LActionMITitle(m_cbSetTitle.Checked, m_tbSetTitle.Text);
-			m_Rule.Actions.Add(MITitle);
+			m_Rule.Actions.Add(new LActionMITitle(m_cbSetTitle.Checked, m_tbSetTitle.Text));
 
 			// The open-as list is empty when no application is installed
 			if (m_cobOpenAs.SelectedItem != null)
 			switch ((RuleConst.ActionEnum)((Calbelia.Pen.RuleConfiguration.Helper.Action)m_cobOpenAs.SelectedItem).Value)
 			{
 				case RuleConst.ActionEnum.ActionAddCalendarEntry:
-					LActionOpenCalendar openCalendar	= new LActionOpenCalendar(m_cbOpenAs.Checked);
-					m_Rule.Actions.Add(openCalendar);
+					m_Rule.Actions.Add(new LActionOpenCalendar(m_cbOpenAs.Checked));
 					break;
 				case RuleConst.ActionEnum.ActionSendAsMail:
-					LActionOpenEmail openEmail	= new LActionOpenEmail(m_cbOpenAs.Checked);
-					m_Rule.Actions.Add(openEmail);
+					m_Rule.Actions.Add(new LActionOpenEmail(m_cbOpenAs.Checked));
 					break;
 				case RuleConst.ActionEnum.ActionExportAsWordDocument:
-					LActionOpenNote openNote	= new LActionOpenNote(m_cbOpenAs.Checked);
-					m_Rule.Actions.Add(openNote);
+					m_Rule.Actions.Add(new LActionOpenNote(m_cbOpenAs.Checked));
 					break;
 				case RuleConst.ActionEnum.ActionCreatePostIt:
-					LActionOpenPostIt openPostIt	= new LActionOpenPostIt(m_cbOpenAs.Checked);
-					m_Rule.Actions.Add(openPostIt);
+					m_Rule.Actions.Add(new LActionOpenPostIt(m_cbOpenAs.Checked));
 					break;
 				case RuleConst.ActionEnum.ActionAddTask:
-					LActionOpenToDo openToDo	= new LActionOpenToDo(m_cbOpenAs.Checked);
-					m_Rule.Actions.Add(openToDo);
+					m_Rule.Actions.Add(new LActionOpenToDo(m_cbOpenAs.Checked));
 					break;
 			}
 
 			switch ((RuleConst.ActionEnum)((Calbelia.Pen.RuleConfiguration.Helper.Action)m_cobSaveContentAs.SelectedItem).Value)
 			{
 				case RuleConst.ActionEnum.ActionExportAsJpeg:
-					LActionExportJpeg exportJpeg	= new LActionExportJpeg(m_cbSaveContentAs.Checked, m_tbIn.Text);
-					m_Rule.Actions.Add(exportJpeg);
+					m_Rule.Actions.Add(new LActionExportJpeg(m_cbSaveContentAs.Checked, m_tbIn.Text));
 					break;
 				case RuleConst.ActionEnum.ActionExportAsEMF:
-					LActionExportEmf exportEmf		= new LActionExportEmf(m_cbSaveContentAs.Checked, m_tbIn.Text);
-					m_Rule.Actions.Add(exportEmf);
+					m_Rule.Actions.Add(new LActionExportEmf(m_cbSaveContentAs.Checked, m_tbIn.Text));
 					break;
 				case RuleConst.ActionEnum.ActionExportAsWord:
-					LActionExportNote exportNote	= new LActionExportNote(m_cbSaveContentAs.Checked, m_tbIn.Text);
-					m_Rule.Actions.Add(exportNote);
+					m_Rule.Actions.Add(new LActionExportNote(m_cbSaveContentAs.Checked, m_tbIn.Text));
 					break;
 				case RuleConst.ActionEnum.ActionRename:
-					LActionExportRename exportRename	= new LActionExportRename(m_cbSaveContentAs.Checked, m_tbIn.Text);
-					m_Rule.Actions.Add(exportRename);
+					m_Rule.Actions.Add(new LActionExportRename(m_cbSaveContentAs.Checked, m_tbIn.Text));
 					break;
 			}
 
