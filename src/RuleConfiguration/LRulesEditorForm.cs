@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using Calbelia.Pen.Utils;
 using Calbelia.Pen.RuleManager;
 using Calbelia.Pen.RuleConfiguration.Helper;
-using Calbelia.Pen;
 
 namespace Calbelia.Pen.RuleConfiguration
 {

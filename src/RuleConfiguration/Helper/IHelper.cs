@@ -1,5 +1,4 @@
 using System;
-using Calbelia.Pen.RuleConfiguration.Helper;
 
 namespace Calbelia.Pen.RuleConfiguration.Helper
 {
