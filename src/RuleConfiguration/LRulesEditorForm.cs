@@ -16,7 +16,7 @@ namespace Calbelia.Pen.RuleConfiguration
 	{
         private LRule			m_Rule;
 		private System.Windows.Forms.Panel m_pBase;
-		private System.Windows.Forms.Panel panel3;
+		private System.Windows.Forms.Panel m_pRight;
 		private System.Windows.Forms.Panel m_pTop;
 		private System.Windows.Forms.Panel m_pLeft;
 		private System.Windows.Forms.Panel m_pBottom;
@@ -43,8 +43,8 @@ namespace Calbelia.Pen.RuleConfiguration
         private System.Windows.Forms.Button m_bOk;
 		private System.Windows.Forms.ComboBox m_cobActivityIs;
 		private System.Windows.Forms.Label m_lActivityIs;
-		private System.Windows.Forms.Label m_tbIcrFieldTo;
-		private System.Windows.Forms.Label m_tbIcrFieldTitle;
+		private System.Windows.Forms.Label m_lIcrFieldTo;
+		private System.Windows.Forms.Label m_lIcrFieldTitle;
 		private System.Windows.Forms.TextBox m_tbCriteriaTitle;
 		private System.Windows.Forms.TextBox m_tbCriteriaTo;
 		private System.Windows.Forms.ComboBox m_cobCriteriaTitle;
@@ -201,8 +201,8 @@ namespace Calbelia.Pen.RuleConfiguration
             this.m_pFill = new System.Windows.Forms.Panel();
             this.m_pCriterias = new System.Windows.Forms.Panel();
             this.m_gbCriterias = new System.Windows.Forms.GroupBox();
-            this.m_tbIcrFieldTitle = new System.Windows.Forms.Label();
-            this.m_tbIcrFieldTo = new System.Windows.Forms.Label();
+            this.m_lIcrFieldTitle = new System.Windows.Forms.Label();
+            this.m_lIcrFieldTo = new System.Windows.Forms.Label();
             this.m_tbCriteriaTitle = new System.Windows.Forms.TextBox();
             this.m_tbCriteriaTo = new System.Windows.Forms.TextBox();
             this.m_cobCriteriaTitle = new System.Windows.Forms.ComboBox();
@@ -229,7 +229,7 @@ namespace Calbelia.Pen.RuleConfiguration
             this.m_bHelp = new System.Windows.Forms.Button();
             this.m_bCancel = new System.Windows.Forms.Button();
             this.m_bOk = new System.Windows.Forms.Button();
-            this.panel3 = new System.Windows.Forms.Panel();
+            this.m_pRight = new System.Windows.Forms.Panel();
             this.m_pLeft = new System.Windows.Forms.Panel();
             this.m_pTop = new System.Windows.Forms.Panel();
             this.m_ToolTip = new System.Windows.Forms.ToolTip(this.components);
@@ -255,7 +255,7 @@ namespace Calbelia.Pen.RuleConfiguration
             this.m_pBase.Controls.AddRange(new System.Windows.Forms.Control[] {
             this.m_pFill,
             this.m_pBottom,
-            this.panel3,
+            this.m_pRight,
             this.m_pLeft,
             this.m_pTop});
             this.m_pBase.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_pBase.Dock")));
@@ -328,8 +328,8 @@ namespace Calbelia.Pen.RuleConfiguration
             this.m_gbCriterias.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_gbCriterias.Anchor")));
             this.m_gbCriterias.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("m_gbCriterias.BackgroundImage")));
             this.m_gbCriterias.Controls.AddRange(new System.Windows.Forms.Control[] {
-            this.m_tbIcrFieldTitle,
-            this.m_tbIcrFieldTo,
+            this.m_lIcrFieldTitle,
+            this.m_lIcrFieldTo,
             this.m_tbCriteriaTitle,
             this.m_tbCriteriaTo,
             this.m_cobCriteriaTitle,
@@ -350,51 +350,51 @@ namespace Calbelia.Pen.RuleConfiguration
             this.m_ToolTip.SetToolTip(this.m_gbCriterias, resources.GetString("m_gbCriterias.ToolTip"));
             this.m_gbCriterias.Visible = ((bool)(resources.GetObject("m_gbCriterias.Visible")));
             // 
-            // m_tbIcrFieldTitle
+            // m_lIcrFieldTitle
             // 
-            this.m_tbIcrFieldTitle.AccessibleDescription = ((string)(resources.GetObject("m_tbIcrFieldTitle.AccessibleDescription")));
-            this.m_tbIcrFieldTitle.AccessibleName = ((string)(resources.GetObject("m_tbIcrFieldTitle.AccessibleName")));
-            this.m_tbIcrFieldTitle.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_tbIcrFieldTitle.Anchor")));
-            this.m_tbIcrFieldTitle.AutoSize = ((bool)(resources.GetObject("m_tbIcrFieldTitle.AutoSize")));
-            this.m_tbIcrFieldTitle.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_tbIcrFieldTitle.Dock")));
-            this.m_tbIcrFieldTitle.Enabled = ((bool)(resources.GetObject("m_tbIcrFieldTitle.Enabled")));
-            this.m_tbIcrFieldTitle.Font = ((System.Drawing.Font)(resources.GetObject("m_tbIcrFieldTitle.Font")));
-            this.m_tbIcrFieldTitle.Image = ((System.Drawing.Image)(resources.GetObject("m_tbIcrFieldTitle.Image")));
-            this.m_tbIcrFieldTitle.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_tbIcrFieldTitle.ImageAlign")));
-            this.m_tbIcrFieldTitle.ImageIndex = ((int)(resources.GetObject("m_tbIcrFieldTitle.ImageIndex")));
-            this.m_tbIcrFieldTitle.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("m_tbIcrFieldTitle.ImeMode")));
-            this.m_tbIcrFieldTitle.Location = ((System.Drawing.Point)(resources.GetObject("m_tbIcrFieldTitle.Location")));
-            this.m_tbIcrFieldTitle.Name = "m_tbIcrFieldTitle";
-            this.m_tbIcrFieldTitle.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_tbIcrFieldTitle.RightToLeft")));
-            this.m_tbIcrFieldTitle.Size = ((System.Drawing.Size)(resources.GetObject("m_tbIcrFieldTitle.Size")));
-            this.m_tbIcrFieldTitle.TabIndex = ((int)(resources.GetObject("m_tbIcrFieldTitle.TabIndex")));
-            this.m_tbIcrFieldTitle.Text = resources.GetString("m_tbIcrFieldTitle.Text");
-            this.m_tbIcrFieldTitle.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_tbIcrFieldTitle.TextAlign")));
-            this.m_ToolTip.SetToolTip(this.m_tbIcrFieldTitle, resources.GetString("m_tbIcrFieldTitle.ToolTip"));
-            this.m_tbIcrFieldTitle.Visible = ((bool)(resources.GetObject("m_tbIcrFieldTitle.Visible")));
+            this.m_lIcrFieldTitle.AccessibleDescription = ((string)(resources.GetObject("m_lIcrFieldTitle.AccessibleDescription")));
+            this.m_lIcrFieldTitle.AccessibleName = ((string)(resources.GetObject("m_lIcrFieldTitle.AccessibleName")));
+            this.m_lIcrFieldTitle.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_lIcrFieldTitle.Anchor")));
+            this.m_lIcrFieldTitle.AutoSize = ((bool)(resources.GetObject("m_lIcrFieldTitle.AutoSize")));
+            this.m_lIcrFieldTitle.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_lIcrFieldTitle.Dock")));
+            this.m_lIcrFieldTitle.Enabled = ((bool)(resources.GetObject("m_lIcrFieldTitle.Enabled")));
+            this.m_lIcrFieldTitle.Font = ((System.Drawing.Font)(resources.GetObject("m_lIcrFieldTitle.Font")));
+            this.m_lIcrFieldTitle.Image = ((System.Drawing.Image)(resources.GetObject("m_lIcrFieldTitle.Image")));
+            this.m_lIcrFieldTitle.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_lIcrFieldTitle.ImageAlign")));
+            this.m_lIcrFieldTitle.ImageIndex = ((int)(resources.GetObject("m_lIcrFieldTitle.ImageIndex")));
+            this.m_lIcrFieldTitle.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("m_lIcrFieldTitle.ImeMode")));
+            this.m_lIcrFieldTitle.Location = ((System.Drawing.Point)(resources.GetObject("m_lIcrFieldTitle.Location")));
+            this.m_lIcrFieldTitle.Name = "m_lIcrFieldTitle";
+            this.m_lIcrFieldTitle.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_lIcrFieldTitle.RightToLeft")));
+            this.m_lIcrFieldTitle.Size = ((System.Drawing.Size)(resources.GetObject("m_lIcrFieldTitle.Size")));
+            this.m_lIcrFieldTitle.TabIndex = ((int)(resources.GetObject("m_lIcrFieldTitle.TabIndex")));
+            this.m_lIcrFieldTitle.Text = resources.GetString("m_lIcrFieldTitle.Text");
+            this.m_lIcrFieldTitle.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_lIcrFieldTitle.TextAlign")));
+            this.m_ToolTip.SetToolTip(this.m_lIcrFieldTitle, resources.GetString("m_lIcrFieldTitle.ToolTip"));
+            this.m_lIcrFieldTitle.Visible = ((bool)(resources.GetObject("m_lIcrFieldTitle.Visible")));
             // 
-            // m_tbIcrFieldTo
+            // m_lIcrFieldTo
             // 
-            this.m_tbIcrFieldTo.AccessibleDescription = ((string)(resources.GetObject("m_tbIcrFieldTo.AccessibleDescription")));
-            this.m_tbIcrFieldTo.AccessibleName = ((string)(resources.GetObject("m_tbIcrFieldTo.AccessibleName")));
-            this.m_tbIcrFieldTo.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_tbIcrFieldTo.Anchor")));
-            this.m_tbIcrFieldTo.AutoSize = ((bool)(resources.GetObject("m_tbIcrFieldTo.AutoSize")));
-            this.m_tbIcrFieldTo.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_tbIcrFieldTo.Dock")));
-            this.m_tbIcrFieldTo.Enabled = ((bool)(resources.GetObject("m_tbIcrFieldTo.Enabled")));
-            this.m_tbIcrFieldTo.Font = ((System.Drawing.Font)(resources.GetObject("m_tbIcrFieldTo.Font")));
-            this.m_tbIcrFieldTo.Image = ((System.Drawing.Image)(resources.GetObject("m_tbIcrFieldTo.Image")));
-            this.m_tbIcrFieldTo.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_tbIcrFieldTo.ImageAlign")));
-            this.m_tbIcrFieldTo.ImageIndex = ((int)(resources.GetObject("m_tbIcrFieldTo.ImageIndex")));
-            this.m_tbIcrFieldTo.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("m_tbIcrFieldTo.ImeMode")));
-            this.m_tbIcrFieldTo.Location = ((System.Drawing.Point)(resources.GetObject("m_tbIcrFieldTo.Location")));
-            this.m_tbIcrFieldTo.Name = "m_tbIcrFieldTo";
-            this.m_tbIcrFieldTo.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_tbIcrFieldTo.RightToLeft")));
-            this.m_tbIcrFieldTo.Size = ((System.Drawing.Size)(resources.GetObject("m_tbIcrFieldTo.Size")));
-            this.m_tbIcrFieldTo.TabIndex = ((int)(resources.GetObject("m_tbIcrFieldTo.TabIndex")));
-            this.m_tbIcrFieldTo.Text = resources.GetString("m_tbIcrFieldTo.Text");
-            this.m_tbIcrFieldTo.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_tbIcrFieldTo.TextAlign")));
-            this.m_ToolTip.SetToolTip(this.m_tbIcrFieldTo, resources.GetString("m_tbIcrFieldTo.ToolTip"));
-            this.m_tbIcrFieldTo.Visible = ((bool)(resources.GetObject("m_tbIcrFieldTo.Visible")));
+            this.m_lIcrFieldTo.AccessibleDescription = ((string)(resources.GetObject("m_lIcrFieldTo.AccessibleDescription")));
+            this.m_lIcrFieldTo.AccessibleName = ((string)(resources.GetObject("m_lIcrFieldTo.AccessibleName")));
+            this.m_lIcrFieldTo.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_lIcrFieldTo.Anchor")));
+            this.m_lIcrFieldTo.AutoSize = ((bool)(resources.GetObject("m_lIcrFieldTo.AutoSize")));
+            this.m_lIcrFieldTo.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_lIcrFieldTo.Dock")));
+            this.m_lIcrFieldTo.Enabled = ((bool)(resources.GetObject("m_lIcrFieldTo.Enabled")));
+            this.m_lIcrFieldTo.Font = ((System.Drawing.Font)(resources.GetObject("m_lIcrFieldTo.Font")));
+            this.m_lIcrFieldTo.Image = ((System.Drawing.Image)(resources.GetObject("m_lIcrFieldTo.Image")));
+            this.m_lIcrFieldTo.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_lIcrFieldTo.ImageAlign")));
+            this.m_lIcrFieldTo.ImageIndex = ((int)(resources.GetObject("m_lIcrFieldTo.ImageIndex")));
+            this.m_lIcrFieldTo.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("m_lIcrFieldTo.ImeMode")));
+            this.m_lIcrFieldTo.Location = ((System.Drawing.Point)(resources.GetObject("m_lIcrFieldTo.Location")));
+            this.m_lIcrFieldTo.Name = "m_lIcrFieldTo";
+            this.m_lIcrFieldTo.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_lIcrFieldTo.RightToLeft")));
+            this.m_lIcrFieldTo.Size = ((System.Drawing.Size)(resources.GetObject("m_lIcrFieldTo.Size")));
+            this.m_lIcrFieldTo.TabIndex = ((int)(resources.GetObject("m_lIcrFieldTo.TabIndex")));
+            this.m_lIcrFieldTo.Text = resources.GetString("m_lIcrFieldTo.Text");
+            this.m_lIcrFieldTo.TextAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("m_lIcrFieldTo.TextAlign")));
+            this.m_ToolTip.SetToolTip(this.m_lIcrFieldTo, resources.GetString("m_lIcrFieldTo.ToolTip"));
+            this.m_lIcrFieldTo.Visible = ((bool)(resources.GetObject("m_lIcrFieldTo.Visible")));
             // 
             // m_tbCriteriaTitle
             // 
@@ -1063,27 +1063,27 @@ namespace Calbelia.Pen.RuleConfiguration
             this.m_bOk.Visible = ((bool)(resources.GetObject("m_bOk.Visible")));
             this.m_bOk.Click += new System.EventHandler(this.m_bOk_Click);
             // 
-            // panel3
+            // m_pRight
             // 
-            this.panel3.AccessibleDescription = ((string)(resources.GetObject("panel3.AccessibleDescription")));
-            this.panel3.AccessibleName = ((string)(resources.GetObject("panel3.AccessibleName")));
-            this.panel3.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("panel3.Anchor")));
-            this.panel3.AutoScroll = ((bool)(resources.GetObject("panel3.AutoScroll")));
-            this.panel3.AutoScrollMargin = ((System.Drawing.Size)(resources.GetObject("panel3.AutoScrollMargin")));
-            this.panel3.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("panel3.AutoScrollMinSize")));
-            this.panel3.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panel3.BackgroundImage")));
-            this.panel3.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("panel3.Dock")));
-            this.panel3.Enabled = ((bool)(resources.GetObject("panel3.Enabled")));
-            this.panel3.Font = ((System.Drawing.Font)(resources.GetObject("panel3.Font")));
-            this.panel3.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("panel3.ImeMode")));
-            this.panel3.Location = ((System.Drawing.Point)(resources.GetObject("panel3.Location")));
-            this.panel3.Name = "panel3";
-            this.panel3.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("panel3.RightToLeft")));
-            this.panel3.Size = ((System.Drawing.Size)(resources.GetObject("panel3.Size")));
-            this.panel3.TabIndex = ((int)(resources.GetObject("panel3.TabIndex")));
-            this.panel3.Text = resources.GetString("panel3.Text");
-            this.m_ToolTip.SetToolTip(this.panel3, resources.GetString("panel3.ToolTip"));
-            this.panel3.Visible = ((bool)(resources.GetObject("panel3.Visible")));
+            this.m_pRight.AccessibleDescription = ((string)(resources.GetObject("m_pRight.AccessibleDescription")));
+            this.m_pRight.AccessibleName = ((string)(resources.GetObject("m_pRight.AccessibleName")));
+            this.m_pRight.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("m_pRight.Anchor")));
+            this.m_pRight.AutoScroll = ((bool)(resources.GetObject("m_pRight.AutoScroll")));
+            this.m_pRight.AutoScrollMargin = ((System.Drawing.Size)(resources.GetObject("m_pRight.AutoScrollMargin")));
+            this.m_pRight.AutoScrollMinSize = ((System.Drawing.Size)(resources.GetObject("m_pRight.AutoScrollMinSize")));
+            this.m_pRight.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("m_pRight.BackgroundImage")));
+            this.m_pRight.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("m_pRight.Dock")));
+            this.m_pRight.Enabled = ((bool)(resources.GetObject("m_pRight.Enabled")));
+            this.m_pRight.Font = ((System.Drawing.Font)(resources.GetObject("m_pRight.Font")));
+            this.m_pRight.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("m_pRight.ImeMode")));
+            this.m_pRight.Location = ((System.Drawing.Point)(resources.GetObject("m_pRight.Location")));
+            this.m_pRight.Name = "m_pRight";
+            this.m_pRight.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("m_pRight.RightToLeft")));
+            this.m_pRight.Size = ((System.Drawing.Size)(resources.GetObject("m_pRight.Size")));
+            this.m_pRight.TabIndex = ((int)(resources.GetObject("m_pRight.TabIndex")));
+            this.m_pRight.Text = resources.GetString("m_pRight.Text");
+            this.m_ToolTip.SetToolTip(this.m_pRight, resources.GetString("m_pRight.ToolTip"));
+            this.m_pRight.Visible = ((bool)(resources.GetObject("m_pRight.Visible")));
             // 
             // m_pLeft
             // 
