@@ -957,7 +957,7 @@ namespace Calbelia.Pen.RuleConfiguration
 					// Add Hardcopy
 					action_list.Add(new Action(RuleConst.HardcopyAction));
 
-					// Add WordProized, if Word is available
+					// Add Word document, if Word is available
 					if (LRuleManager.IsWordAvailable == true)
 					{
 						action_list.Add(new Action(RuleConst.WordAction));
